@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using System.Security;
 using Microsoft.Dss.ServiceModel.Dssp;
 using W3C.Soap;

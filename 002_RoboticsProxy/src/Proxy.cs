@@ -467,6 +467,1120 @@ namespace Robotics.Proxy
 {
 
     /// <summary>
+    /// The state of the Oak RH sensor: the last frame number, relative humidity and temperature read, and the user device name.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "Oak_RHState")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    public class Oak_RHState : IDssSerializable, ICloneable
+    {
+        public Oak_RHState ()
+        {
+        }
+
+        private float _FrameNumber;
+
+        [DataMember(Order = -1)]
+        public float FrameNumber
+        {
+            get { return _FrameNumber; }
+            set { _FrameNumber = value; }
+        }
+
+        private float _RelativeHumidity;
+
+        [DataMember(Order = -1)]
+        public float RelativeHumidity
+        {
+            get { return _RelativeHumidity; }
+            set { _RelativeHumidity = value; }
+        }
+
+        private float _Temperature;
+
+        [DataMember(Order = -1)]
+        public float Temperature
+        {
+            get { return _Temperature; }
+            set { _Temperature = value; }
+        }
+
+        private string _UserDeviceName;
+
+        [DataMember(Order = -1)]
+        public string UserDeviceName
+        {
+            get { return _UserDeviceName; }
+            set { _UserDeviceName = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            Oak_RHState typedTarget = (Oak_RHState)target;
+            typedTarget._FrameNumber = _FrameNumber;
+            typedTarget._RelativeHumidity = _RelativeHumidity;
+            typedTarget._Temperature = _Temperature;
+            typedTarget._UserDeviceName = _UserDeviceName;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            Oak_RHState clone = new Oak_RHState ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_FrameNumber);
+            writer.Write(_RelativeHumidity);
+            writer.Write(_Temperature);
+            if (_UserDeviceName == null)
+            {
+                writer.Write((byte)0);
+            }
+            else
+            {
+                writer.Write((byte)1);
+                writer.Write(_UserDeviceName);
+            }
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _FrameNumber = reader.ReadSingle();
+            _RelativeHumidity = reader.ReadSingle();
+            _Temperature = reader.ReadSingle();
+            if (reader.ReadByte() != 0)
+            {
+                _UserDeviceName = reader.ReadString();
+            }
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetReportMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetReportModeQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set Report Mode")]
+    public class SetReportModeQuery : IDssSerializable, ICloneable
+    {
+        public SetReportModeQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+
+        private int _ReportMode;
+
+        [DataMember(Order = -1)]
+        [Description("The value of the report mode")]
+        public int ReportMode
+        {
+            get { return _ReportMode; }
+            set { _ReportMode = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetReportModeQuery typedTarget = (SetReportModeQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+            typedTarget._ReportMode = _ReportMode;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetReportModeQuery clone = new SetReportModeQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+            writer.Write(_ReportMode);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            _ReportMode = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetReportMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetReportModeQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get Report Mode")]
+    public class GetReportModeQuery : IDssSerializable, ICloneable
+    {
+        public GetReportModeQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetReportModeQuery typedTarget = (GetReportModeQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetReportModeQuery clone = new GetReportModeQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Reply body of GetReportMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetReportModeResponse")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get Report Mode")]
+    public class GetReportModeResponse : IDssSerializable, ICloneable
+    {
+        public GetReportModeResponse ()
+        {
+        }
+
+        private int _ReportMode;
+
+        [DataMember(Order = -1)]
+        public int ReportMode
+        {
+            get { return _ReportMode; }
+            set { _ReportMode = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetReportModeResponse typedTarget = (GetReportModeResponse)target;
+            typedTarget._ReportMode = _ReportMode;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetReportModeResponse clone = new GetReportModeResponse ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_ReportMode);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _ReportMode = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetLedMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetLedModeQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set LED mode")]
+    public class SetLedModeQuery : IDssSerializable, ICloneable
+    {
+        public SetLedModeQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+
+        private int _LedMode;
+
+        [DataMember(Order = -1)]
+        [Description("The value of the LED mode")]
+        public int LedMode
+        {
+            get { return _LedMode; }
+            set { _LedMode = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetLedModeQuery typedTarget = (SetLedModeQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+            typedTarget._LedMode = _LedMode;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetLedModeQuery clone = new SetLedModeQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+            writer.Write(_LedMode);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            _LedMode = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetLedMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetLedModeQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Request LED mode")]
+    public class GetLedModeQuery : IDssSerializable, ICloneable
+    {
+        public GetLedModeQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be retrieved from volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetLedModeQuery typedTarget = (GetLedModeQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetLedModeQuery clone = new GetLedModeQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Reply body of GetLedMode.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetLedModeResponse")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("The LED mode")]
+    public class GetLedModeResponse : IDssSerializable, ICloneable
+    {
+        public GetLedModeResponse ()
+        {
+        }
+
+        private int _LedMode;
+
+        [DataMember(Order = -1)]
+        public int LedMode
+        {
+            get { return _LedMode; }
+            set { _LedMode = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetLedModeResponse typedTarget = (GetLedModeResponse)target;
+            typedTarget._LedMode = _LedMode;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetLedModeResponse clone = new GetLedModeResponse ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_LedMode);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _LedMode = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetReportRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetReportRateQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get Report rate")]
+    public class GetReportRateQuery : IDssSerializable, ICloneable
+    {
+        public GetReportRateQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be retrieved from volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetReportRateQuery typedTarget = (GetReportRateQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetReportRateQuery clone = new GetReportRateQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Reply body of GetReportRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetReportRateResponse")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("The report rate of the device")]
+    public class GetReportRateResponse : IDssSerializable, ICloneable
+    {
+        public GetReportRateResponse ()
+        {
+        }
+
+        private int _ReportRate;
+
+        [DataMember(Order = -1)]
+        public int ReportRate
+        {
+            get { return _ReportRate; }
+            set { _ReportRate = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetReportRateResponse typedTarget = (GetReportRateResponse)target;
+            typedTarget._ReportRate = _ReportRate;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetReportRateResponse clone = new GetReportRateResponse ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_ReportRate);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _ReportRate = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetReportRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetReportRateQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set report rate")]
+    public class SetReportRateQuery : IDssSerializable, ICloneable
+    {
+        public SetReportRateQuery ()
+        {
+        }
+
+        private int _ReportRate;
+
+        [DataMember(Order = -1)]
+        [Description("The new value for the report rate")]
+        public int ReportRate
+        {
+            get { return _ReportRate; }
+            set { _ReportRate = value; }
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetReportRateQuery typedTarget = (SetReportRateQuery)target;
+            typedTarget._ReportRate = _ReportRate;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetReportRateQuery clone = new SetReportRateQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_ReportRate);
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _ReportRate = reader.ReadInt32();
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetSampleRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetSampleRateQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set Sample rate")]
+    public class SetSampleRateQuery : IDssSerializable, ICloneable
+    {
+        public SetSampleRateQuery ()
+        {
+        }
+
+        private int _SampleRate;
+
+        [DataMember(Order = -1)]
+        [Description("The sample rate of the device")]
+        public int SampleRate
+        {
+            get { return _SampleRate; }
+            set { _SampleRate = value; }
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetSampleRateQuery typedTarget = (SetSampleRateQuery)target;
+            typedTarget._SampleRate = _SampleRate;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetSampleRateQuery clone = new SetSampleRateQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_SampleRate);
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _SampleRate = reader.ReadInt32();
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetSampleRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetSampleRateQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get Sample rate")]
+    public class GetSampleRateQuery : IDssSerializable, ICloneable
+    {
+        public GetSampleRateQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be retrieved from volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetSampleRateQuery typedTarget = (GetSampleRateQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetSampleRateQuery clone = new GetSampleRateQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Reply body of GetSampleRate.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetSampleRateResponse")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("The sample rate of the device")]
+    public class GetSampleRateResponse : IDssSerializable, ICloneable
+    {
+        public GetSampleRateResponse ()
+        {
+        }
+
+        private int _SampleRate;
+
+        [DataMember(Order = -1)]
+        public int SampleRate
+        {
+            get { return _SampleRate; }
+            set { _SampleRate = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetSampleRateResponse typedTarget = (GetSampleRateResponse)target;
+            typedTarget._SampleRate = _SampleRate;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetSampleRateResponse clone = new GetSampleRateResponse ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_SampleRate);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _SampleRate = reader.ReadInt32();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetUserDeviceName.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetUserDeviceNameQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set User Device Name")]
+    public class SetUserDeviceNameQuery : IDssSerializable, ICloneable
+    {
+        public SetUserDeviceNameQuery ()
+        {
+        }
+
+        private string _UserDeviceName;
+
+        [DataMember(Order = -1)]
+        [Description("The user device name")]
+        public string UserDeviceName
+        {
+            get { return _UserDeviceName; }
+            set { _UserDeviceName = value; }
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetUserDeviceNameQuery typedTarget = (SetUserDeviceNameQuery)target;
+            typedTarget._UserDeviceName = _UserDeviceName;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetUserDeviceNameQuery clone = new SetUserDeviceNameQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            if (_UserDeviceName == null)
+            {
+                writer.Write((byte)0);
+            }
+            else
+            {
+                writer.Write((byte)1);
+                writer.Write(_UserDeviceName);
+            }
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            if (reader.ReadByte() != 0)
+            {
+                _UserDeviceName = reader.ReadString();
+            }
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetUserDeviceName.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetUserDeviceNameQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get User Device Name")]
+    public class GetUserDeviceNameQuery : IDssSerializable, ICloneable
+    {
+        public GetUserDeviceNameQuery ()
+        {
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be retrieved from volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetUserDeviceNameQuery typedTarget = (GetUserDeviceNameQuery)target;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetUserDeviceNameQuery clone = new GetUserDeviceNameQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Reply body of GetUserDeviceName.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetUserDeviceNameResponse")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("The user name of the device")]
+    public class GetUserDeviceNameResponse : IDssSerializable, ICloneable
+    {
+        public GetUserDeviceNameResponse ()
+        {
+        }
+
+        private string _UserDeviceName;
+
+        [DataMember(Order = -1)]
+        [Description("The user name of the device")]
+        public string UserDeviceName
+        {
+            get { return _UserDeviceName; }
+            set { _UserDeviceName = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetUserDeviceNameResponse typedTarget = (GetUserDeviceNameResponse)target;
+            typedTarget._UserDeviceName = _UserDeviceName;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetUserDeviceNameResponse clone = new GetUserDeviceNameResponse ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            if (_UserDeviceName == null)
+            {
+                writer.Write((byte)0);
+            }
+            else
+            {
+                writer.Write((byte)1);
+                writer.Write(_UserDeviceName);
+            }
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            if (reader.ReadByte() != 0)
+            {
+                _UserDeviceName = reader.ReadString();
+            }
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for SetUserChannelName.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "SetUserChannelNameQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Set User Channel Name")]
+    public class SetUserChannelNameQuery : IDssSerializable, ICloneable
+    {
+        public SetUserChannelNameQuery ()
+        {
+        }
+
+        private int _Channel;
+
+        [DataMember(Order = -1)]
+        [Description("The index of the channel")]
+        public int Channel
+        {
+            get { return _Channel; }
+            set { _Channel = value; }
+        }
+
+        private string _UserChannelName;
+
+        [DataMember(Order = -1)]
+        [Description("The user device name")]
+        public string UserChannelName
+        {
+            get { return _UserChannelName; }
+            set { _UserChannelName = value; }
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be stored in volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            SetUserChannelNameQuery typedTarget = (SetUserChannelNameQuery)target;
+            typedTarget._Channel = _Channel;
+            typedTarget._UserChannelName = _UserChannelName;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            SetUserChannelNameQuery clone = new SetUserChannelNameQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_Channel);
+            if (_UserChannelName == null)
+            {
+                writer.Write((byte)0);
+            }
+            else
+            {
+                writer.Write((byte)1);
+                writer.Write(_UserChannelName);
+            }
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _Channel = reader.ReadInt32();
+            if (reader.ReadByte() != 0)
+            {
+                _UserChannelName = reader.ReadString();
+            }
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
+    /// Request body for GetUserChannelName.
+    /// </summary>
+    [XmlRoot(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html", ElementName = "GetUserChannelNameQuery")]
+    [DataContract(Namespace = "http://schemas.lanbemex.com/2009/01/oak_rh.html")]
+    [Description("Get User Channel Name")]
+    public class GetUserChannelNameQuery : IDssSerializable, ICloneable
+    {
+        public GetUserChannelNameQuery ()
+        {
+        }
+
+        private int _Channel;
+
+        [DataMember(Order = -1)]
+        [Description("The index of the channel")]
+        public int Channel
+        {
+            get { return _Channel; }
+            set { _Channel = value; }
+        }
+
+        private bool _VolatileMem;
+
+        [DataMember(Order = -1)]
+        [Description("Should the setting be retrieved from volatile memory")]
+        public bool VolatileMem
+        {
+            get { return _VolatileMem; }
+            set { _VolatileMem = value; }
+        }
+        // An appropriate CopyTo method for use within the class
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            GetUserChannelNameQuery typedTarget = (GetUserChannelNameQuery)target;
+            typedTarget._Channel = _Channel;
+            typedTarget._VolatileMem = _VolatileMem;
+        }
+        // Performs a deep copy
+        public virtual object Clone()
+        {
+            GetUserChannelNameQuery clone = new GetUserChannelNameQuery ();
+            CopyTo(clone);
+
+            return clone;
+        }
+        // Serializes the object using the specified BinaryWriter
+        public virtual void Serialize(BinaryWriter writer)
+        {
+            writer.Write(_Channel);
+            writer.Write(_VolatileMem);
+        }
+        // Deserializes the object using the specified BinaryReader
+        public virtual object Deserialize(BinaryReader reader)
+        {
+            _Channel = reader.ReadInt32();
+            _VolatileMem = reader.ReadBoolean();
+            return this;
+        }
+    }
+
+}
+namespace Robotics.Proxy
+{
+
+    /// <summary>
     /// DSSP Get operation whose reply on the response port is either the whole Oak_RHState or a
     /// Fault. The XmlType attribute keeps this class, like the other operation classes here, out of
     /// the generated XML schema.
