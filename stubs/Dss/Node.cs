@@ -71,9 +71,10 @@ namespace Microsoft.Dss.Core
 		public TProxyPort CreateProxyPort<TProxyPort>(DsspServiceBase service) where TProxyPort : IPortSet, new()
 		{
 			TProxyPort proxyPort = new TProxyPort();
+			IPortSet mainPort = service.MainPort;
 			foreach (IPort port in proxyPort.Ports)
 			{
-				IPort target = service.MainPort.Ports.First(p => p.ItemType.Name == port.ItemType.Name);
+				IPort target = mainPort.Ports.First(p => p.ItemType.Name == port.ItemType.Name);
 				port.SetReceiver(message => Forward((DsspOperation)message, target));
 			}
 			return proxyPort;
