@@ -36,12 +36,7 @@ namespace Robotics.Tests
         public void GetReadsTheSensor()
         {
             Environment.SetEnvironmentVariable("OAK_RH_HUMIDITY", "5230");
-            DssNode node = new DssNode();
-            var service = node.CreateService(typeof(Oak_RHState).Assembly.GetType("Robotics.Oak_RHService"));
-            var port = (Oak_RHOperations)node.GetServicePort(service);
-            Get get = new Get(new Microsoft.Dss.ServiceModel.Dssp.GetRequestType());
-            port.Post(get);
-            Oak_RHState state = (Oak_RHState)Receive(get.ResponsePort);
+            Oak_RHState state = (Oak_RHState)Send(StartService(), new Get(new GetRequestType()));
             Assert.Equal(52.3f, state.RelativeHumidity, 3);
             Assert.Equal(22.5f, state.Temperature, 3);
             Environment.SetEnvironmentVariable("OAK_RH_HUMIDITY", null);
