@@ -144,5 +144,5 @@ namespace Robotics
     /// </summary>
     [DisplayName("GetLedMode")]
     [Description("Get the LED mode of the device")]
-    public class GetLedMode : Microsoft.Dss.ServiceModel.Dssp.Update<GetLedModeQuery, PortSet<GetLedModeResponse, W3C.Soap.Fault>> { }
+    public class GetLedMode : Microsoft.Dss.ServiceModel.Dssp.Query<GetLedModeQuery, PortSet<GetLedModeResponse, W3C.Soap.Fault>> { }
 }

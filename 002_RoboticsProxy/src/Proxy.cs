@@ -1709,7 +1709,7 @@ namespace Robotics.Proxy
     [XmlType(IncludeInSchema=false)]
     [DisplayName("GetLedMode")]
     [Description("Get the LED mode of the device")]
-    public class GetLedMode : Update<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
+    public class GetLedMode : Query<GetLedModeQuery, PortSet<GetLedModeResponse, Fault>>
     {
         public GetLedMode()
         {
