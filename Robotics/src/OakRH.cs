@@ -450,9 +450,8 @@ namespace Robotics
         /// </summary>
         public Oak_RHState()
         {
-			String str = "";
-	        devicePath_ = str;
-		 	userDeviceName = str;
+	        devicePath_ = "";
+		 	userDeviceName = "";
 	        initialize();
         }
     }
@@ -542,7 +541,7 @@ namespace Robotics
             }
 			else
 			{
-                get.ResponsePort.Post((Oak_RHState)_state);			
+                get.ResponsePort.Post(_state);			
 			}
         }
 		
@@ -559,7 +558,7 @@ namespace Robotics
             }
 			else
 			{
-                httpGet.ResponsePort.Post(new SimpleDsspHttp.HttpResponseType((Oak_RHState)_state));			
+                httpGet.ResponsePort.Post(new SimpleDsspHttp.HttpResponseType(_state));			
 			}
         }
 
@@ -631,15 +630,15 @@ namespace Robotics
         /// User Channel Name
 
 		[ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void SetUserChannelNameHandler(SetUserChannelName userDeviceName)
+        public void SetUserChannelNameHandler(SetUserChannelName userChannelName)
         {
-     		Oak.OakRHNative.SetUserChannelName(userDeviceName, _state.devicePath_);
+     		Oak.OakRHNative.SetUserChannelName(userChannelName, _state.devicePath_);
         }
 
 		[ServiceHandler(ServiceHandlerBehavior.Concurrent)]
-        public void GetUserChannelNameHandler(GetUserChannelName userDeviceName)
+        public void GetUserChannelNameHandler(GetUserChannelName userChannelName)
         {
-     		Oak.OakRHNative.GetUserChannelName(userDeviceName, _state.devicePath_);
+     		Oak.OakRHNative.GetUserChannelName(userChannelName, _state.devicePath_);
         }
 
         /// Sensor Status
