@@ -19,19 +19,19 @@ namespace Robotics
             MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig),
             DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe std.ak* nd(std.ak* p0, std.ak* p1);
+        public static extern unsafe std.basic_string* nd(std.basic_string* p0, std.basic_string* p1);
 
         [SuppressUnmanagedCodeSecurity, 
             MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig),
             DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe void ne(std.ak* p0);
+        public static extern unsafe void ne(std.basic_string* p0);
 
         [SuppressUnmanagedCodeSecurity, 
             MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig),
             DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe sbyte* nf(std.ak* p0);
+        public static extern unsafe sbyte* nf(std.basic_string* p0);
 
         [SuppressUnmanagedCodeSecurity, 
             MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig),
@@ -80,46 +80,46 @@ namespace Robotics
             MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig),
             DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe std.ak* nd(std.ak* p0);
+        public static extern unsafe std.basic_string* nd(std.basic_string* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         [DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode)]
-        public static extern unsafe std.ak* nm(std.ak* p0, int p1, std.ak* p2);
+        public static extern unsafe std.basic_string* nm(std.basic_string* p0, int p1, std.basic_string* p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         [DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe std.ak* nd(std.ak* p0, sbyte* p1);
+        public static extern unsafe std.basic_string* nd(std.basic_string* p0, sbyte* p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         [DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe std.ak* nn(std.ak* p0, std.ak* p1);
+        public static extern unsafe std.basic_string* nn(std.basic_string* p0, std.basic_string* p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         [DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall,
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe void no(std.ak* p0, sbyte p1);
+        public static extern unsafe void no(std.basic_string* p0, sbyte p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         [DllImport("msvcr80.dll", CallingConvention = CallingConvention.ThisCall, 
             CharSet = CharSet.Unicode, SetLastError = true)]
-        public static extern unsafe uint np(std.ak* p0);
+        public static extern unsafe uint np(std.basic_string* p0);
 
         internal static unsafe sbyte* LogicErrorWhat(std.logic_error* s)
         {
-            return nf((std.ak*)((byte*)s + 12));
+            return nf((std.basic_string*)((byte*)s + 12));
         }
 
         internal static unsafe sbyte* RuntimeErrorWhat(std.runtime_error* s)
         {
-            return nf((std.ak*)((byte*)s + 12));
+            return nf((std.basic_string*)((byte*)s + 12));
         }
 
         internal static Fault CreateFault(string errMsg)
@@ -128,7 +128,7 @@ namespace Robotics
                     DsspFaultCodes.OperationFailed, errMsg);
         }
 
-        internal static unsafe string ToManagedString(std.ak* s)
+        internal static unsafe string ToManagedString(std.basic_string* s)
         {
             return new String(nf(s));
         }

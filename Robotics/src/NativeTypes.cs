@@ -26,7 +26,7 @@ namespace Robotics.std
     /// std::string of the native runtime, handled only through pointers
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 28)]
-    public struct ak { }
+    public struct basic_string { }
 
     /// <summary>
     /// std::wstring of the native runtime, handled only through pointers
